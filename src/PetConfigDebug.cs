@@ -4,6 +4,7 @@ public class PetConfigDebug : MonoBehaviour {
 
 	[ContextMenu("生成默认宠物配置文件")]
 	public void CreateDeafultPetConfig () {
+		FileUtil.writeConfigToFile<PetConfig>("pet_config", new PetConfig(), false);
 	}
 
     [ContextMenu("生成默认食物配置文件")]
